@@ -39,7 +39,7 @@ public class MonoBehaviour
 
     public void Invoke(string methodName, float time) => Task.Delay((int)(time * 1000)).ContinueWith(_ => Send(methodName));
 
-    internal void Send(string message) => GetType().GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke(this, null);
+    internal void Send(string message) => GetType().GetMethod(message, BindingFlags.Instance | BindingFlags.NonPublic)?.Invoke(this, null);
 }
 
 public class ParticleSystem : MonoBehaviour
