@@ -2,7 +2,7 @@ using UnityEngine;
 
 public class DestroyParticles : MonoBehaviour {
     float lifeTime;
-    private UnityEngine.ParticleSystem ps;
+    private ParticleSystem ps;
     void Awake() {
         ps = GetComponent<ParticleSystem>();
         lifeTime = ps.duration;
